@@ -110,7 +110,7 @@ public static class Player
 		return true;
 	}
 
-	static string sprite_name(string name)
+	public static string sprite_name(string name)
 	{
 		return GameObject.Find(name).GetComponent<UISprite>().spriteName;
 	}

@@ -13,11 +13,6 @@ public class Jobs
 		File.WriteAllText(PlayerPrefs.path, text);
 	}
 
-	static string sprite(string name)
-	{
-		return GameObject.Find(name).GetComponent<UISprite>().spriteName;
-	}
-
 	[Fact]
 	public void browse_wraps_both_ways()
 	{
@@ -45,12 +40,12 @@ public class Jobs
 		Player.cars_screen();
 		Player.click("next_btn");
 		Player.click("next_btn");
-		Assert.Equal("NONE", sprite("Lock"));
-		Assert.Equal("select_btn", sprite("select_s"));
+		Assert.Equal("NONE", Player.sprite_name("Lock"));
+		Assert.Equal("select_btn", Player.sprite_name("select_s"));
 		Player.click("next_btn");
-		Assert.Equal("lock", sprite("Lock"));
-		Assert.Equal("NONE", sprite("select_s"));
-		Assert.Equal("lvl8", sprite("unlock_num"));
+		Assert.Equal("lock", Player.sprite_name("Lock"));
+		Assert.Equal("NONE", Player.sprite_name("select_s"));
+		Assert.Equal("lvl8", Player.sprite_name("unlock_num"));
 	}
 
 	[Fact]
@@ -107,11 +102,11 @@ public class Jobs
 		prefs("lvl1_score=1234\nlvl20_score=7\n");
 		Player.highscore_screen();
 		Assert.Equal(new[] { "32outline_1", "32outline_2", "32outline_3", "32outline_4" },
-			new[] { sprite("lvl1_num1"), sprite("lvl1_num2"), sprite("lvl1_num3"), sprite("lvl1_num4") });
+			new[] { Player.sprite_name("lvl1_num1"), Player.sprite_name("lvl1_num2"), Player.sprite_name("lvl1_num3"), Player.sprite_name("lvl1_num4") });
 		Assert.Equal(new[] { "32outline_0", "32outline_0", "32outline_0", "32outline_7" },
-			new[] { sprite("lvl20_num1"), sprite("lvl20_num2"), sprite("lvl20_num3"), sprite("lvl20_num4") });
+			new[] { Player.sprite_name("lvl20_num1"), Player.sprite_name("lvl20_num2"), Player.sprite_name("lvl20_num3"), Player.sprite_name("lvl20_num4") });
 		Assert.Equal(new[] { "32outline_0", "32outline_0", "32outline_0", "32outline_0" },
-			new[] { sprite("lvl5_num1"), sprite("lvl5_num2"), sprite("lvl5_num3"), sprite("lvl5_num4") });
+			new[] { Player.sprite_name("lvl5_num1"), Player.sprite_name("lvl5_num2"), Player.sprite_name("lvl5_num3"), Player.sprite_name("lvl5_num4") });
 	}
 
 	[Fact]
