@@ -38,12 +38,17 @@ public static class Player
 		Application.loaded_level = null;
 	}
 
-	static void start()
+	// sends the message to every object of the screen, as Unity calls Awake, Start, Update and OnDestroy
+	static void send(string method)
 	{
 		foreach (GameObject obj in GameObject.scene.ToArray())
-			obj.SendMessage("Awake");
-		foreach (GameObject obj in GameObject.scene.ToArray())
-			obj.SendMessage("Start");
+			obj.SendMessage(method);
+	}
+
+	static void start()
+	{
+		send("Awake");
+		send("Start");
 	}
 
 	public static Cam_script cars_screen()
@@ -85,12 +90,10 @@ public static class Player
 	// one frame: Update to every object; a level asked for unloads the screen at the frame's end
 	public static void frame()
 	{
-		foreach (GameObject obj in GameObject.scene.ToArray())
-			obj.SendMessage("Update");
+		send("Update");
 		if (Application.loaded_level != null)
 		{
-			foreach (GameObject obj in GameObject.scene.ToArray())
-				obj.SendMessage("OnDestroy");
+			send("OnDestroy");
 			GameObject.scene.Clear();
 		}
 	}
