@@ -78,36 +78,36 @@ public class Cam_script : MonoBehaviour {
 		}
 
 		
-		UI_target = GameObject.Find("Lock") as GameObject;		
+		UI_target = GameObject.Find("Lock");		
 		yourSprite = UI_target.GetComponent<UISprite>();		
 		yourSprite.spriteName="lock"; 
 		
-		UI_target = GameObject.Find("select_s") as GameObject;		
+		UI_target = GameObject.Find("select_s");		
 		yourSprite = UI_target.GetComponent<UISprite>();		
 		yourSprite.spriteName="NONE"; 
 		
-		UI_target = GameObject.Find("unlock_num") as GameObject;		
+		UI_target = GameObject.Find("unlock_num");		
 		yourSprite = UI_target.GetComponent<UISprite>();		
 		yourSprite.spriteName="NONE"; 
 		
 		if (cam_pos==1)
 		{
-			UI_target = GameObject.Find("Lock") as GameObject;     		
+			UI_target = GameObject.Find("Lock");     		
 			yourSprite = UI_target.GetComponent<UISprite>();     		
 			yourSprite.spriteName="NONE"; 
 			
-			UI_target = GameObject.Find("select_s") as GameObject;     		
+			UI_target = GameObject.Find("select_s");     		
 			yourSprite = UI_target.GetComponent<UISprite>();     		
 			yourSprite.spriteName="select_btn"; 
 
 		}
 		if (cam_pos==2)
 		{
-			UI_target = GameObject.Find("Lock") as GameObject;     		
+			UI_target = GameObject.Find("Lock");     		
 			yourSprite = UI_target.GetComponent<UISprite>();     		
 			yourSprite.spriteName="NONE"; 
 			
-			UI_target = GameObject.Find("select_s") as GameObject;     		
+			UI_target = GameObject.Find("select_s");     		
 			yourSprite = UI_target.GetComponent<UISprite>();     		
 			yourSprite.spriteName="select_btn"; 
 			
@@ -116,17 +116,17 @@ public class Cam_script : MonoBehaviour {
 		{
 			if (saves.lvl_num>4)
 			{
-				UI_target = GameObject.Find("Lock") as GameObject;			
+				UI_target = GameObject.Find("Lock");			
 				yourSprite = UI_target.GetComponent<UISprite>();			
 				yourSprite.spriteName="NONE"; 
 				
-				UI_target = GameObject.Find("select_s") as GameObject;			
+				UI_target = GameObject.Find("select_s");			
 				yourSprite = UI_target.GetComponent<UISprite>();			
 				yourSprite.spriteName="select_btn";
 			}
 			else
 			{
-				UI_target = GameObject.Find("unlock_num") as GameObject;			
+				UI_target = GameObject.Find("unlock_num");			
 				yourSprite = UI_target.GetComponent<UISprite>();			
 				yourSprite.spriteName="lvl4";
 			}
@@ -136,17 +136,17 @@ public class Cam_script : MonoBehaviour {
 		{
 			if (saves.lvl_num>8)
 			{
-				UI_target = GameObject.Find("Lock") as GameObject;			
+				UI_target = GameObject.Find("Lock");			
 				yourSprite = UI_target.GetComponent<UISprite>();			
 				yourSprite.spriteName="NONE"; 
 				
-				UI_target = GameObject.Find("select_s") as GameObject;			
+				UI_target = GameObject.Find("select_s");			
 				yourSprite = UI_target.GetComponent<UISprite>();			
 				yourSprite.spriteName="select_btn";
 			}
 			else
 			{
-				UI_target = GameObject.Find("unlock_num") as GameObject;			
+				UI_target = GameObject.Find("unlock_num");			
 				yourSprite = UI_target.GetComponent<UISprite>();			
 				yourSprite.spriteName="lvl8";
 			}
@@ -156,17 +156,17 @@ public class Cam_script : MonoBehaviour {
 		{
 			if (saves.lvl_num>12)
 			{
-				UI_target = GameObject.Find("Lock") as GameObject;			
+				UI_target = GameObject.Find("Lock");			
 				yourSprite = UI_target.GetComponent<UISprite>();			
 				yourSprite.spriteName="NONE"; 
 				
-				UI_target = GameObject.Find("select_s") as GameObject;			
+				UI_target = GameObject.Find("select_s");			
 				yourSprite = UI_target.GetComponent<UISprite>();			
 				yourSprite.spriteName="select_btn";
 			}
 			else
 			{
-				UI_target = GameObject.Find("unlock_num") as GameObject;			
+				UI_target = GameObject.Find("unlock_num");			
 				yourSprite = UI_target.GetComponent<UISprite>();			
 				yourSprite.spriteName="lvl12";
 			}
@@ -176,17 +176,17 @@ public class Cam_script : MonoBehaviour {
 		{
 			if (saves.lvl_num>16)
 			{
-				UI_target = GameObject.Find("Lock") as GameObject;			
+				UI_target = GameObject.Find("Lock");			
 				yourSprite = UI_target.GetComponent<UISprite>();			
 				yourSprite.spriteName="NONE"; 
 				
-				UI_target = GameObject.Find("select_s") as GameObject;			
+				UI_target = GameObject.Find("select_s");			
 				yourSprite = UI_target.GetComponent<UISprite>();			
 				yourSprite.spriteName="select_btn";
 			}
 			else
 			{
-				UI_target = GameObject.Find("unlock_num") as GameObject;			
+				UI_target = GameObject.Find("unlock_num");			
 				yourSprite = UI_target.GetComponent<UISprite>();			
 				yourSprite.spriteName="lvl16";
 			}
